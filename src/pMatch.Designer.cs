@@ -251,7 +251,7 @@ namespace pMatch_1._4
             this.comboBox_Format.Name = "comboBox_Format";
             this.comboBox_Format.Size = new System.Drawing.Size(102, 26);
             this.comboBox_Format.TabIndex = 3;
-            this.comboBox_Format.TextChanged += new System.EventHandler(this.comboBox_Format_TextChanged);
+            this.comboBox_Format.SelectedIndexChanged += new System.EventHandler(this.comboBox_Format_TextChanged);
             // 
             // label_Format
             // 
