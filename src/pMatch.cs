@@ -142,13 +142,12 @@ namespace pMatch_1._4
 
             StreamReader reader = process.StandardOutput;//截取输出流
             StringBuilder sb = new StringBuilder();
-            // The first line is read before the loop. Each pass then appends the previous line to
-            // sb and shows the newly read one.
-            string line = reader.ReadLine();
+            // Each pass reads one line, appends it to sb and shows it, the first line included.
+            string line;
             while (!(reader.EndOfStream))
             {
-                sb.Append(line + "\r\n");
                 line = reader.ReadLine();
+                sb.Append(line + "\r\n");
                 SetText(line + "\r\n");
                 // Status follows keywords in the engine output. The first match wins, so a line
                 // holding both "Making" and "Search" shows "Construction".

@@ -74,6 +74,31 @@ static class Driver
         return folder;
     }
 
+    /// <summary>Fills every field of both tabs through the form's own buttons; returns the folder of the files.</summary>
+    public static string Fill(pMatch form)
+    {
+        var folder = Folder("list.xls", "a.mgf", "b.mgf");
+        Pick(form, "button_AddSpecPath_Click", Path.Combine(folder, "list.xls"));
+        Get<ComboBox>(form, "comboBox_Spec").SelectedItem = "MGF";
+        Pick(form, "button_AddDataPath_Click", Path.Combine(folder, "a.mgf"), Path.Combine(folder, "b.mgf"));
+        Pick(form, "button_LibPath_Click", folder);
+        Pick(form, "button_SearchAdd_Click", folder);
+        Pick(form, "button_SearchResult_Click", folder);
+        return folder;
+    }
+
+    /// <summary>The task text that Basis writes for a form filled by Fill.</summary>
+    public static string Task(string folder, string construction, string search) => string.Join("\n",
+        "[construction]", "construction=" + construction, "construction_mode = create", "speclist_format=pbuild",
+        "speclist_filename=" + folder + "/list.xls", "dataset_number=2",
+        "spec_prefix_1=", "spec_format_1=mgf", "dataset_pathname_1=" + folder + "/a.mgf",
+        "spec_prefix_2=", "spec_format_2=mgf", "dataset_pathname_2=" + folder + "/b.mgf",
+        "product_ion_mz_tolerance=0.5", "output_speclib_filename=" + folder + "\\Output.pmlib", "",
+        "[search]", "search=" + search, "input_speclib_filename=" + folder + "\\Output.pmlib", "dataset_number=1",
+        "spec_prefix_1=", "spec_format_1=dta", "dataset_pathname_1=" + folder,
+        "precursor_ion_mass_tolerance=300.0", "mass_shift_threshold=5", "product_ion_mz_tolerance=0.5", "theta=0.2",
+        "output_result_filename=" + folder + "\\Result.txt", "", "");
+
     public static bool WaitFor(Func<bool> done, int seconds = 20)
     {
         var until = DateTime.Now.AddSeconds(seconds);
