@@ -602,10 +602,87 @@ namespace pMatch_1._4
             return FilePath.ToString();
         }
 
+        /// <summary>
+        /// Puts the values of a file written by Save back where Save took them from. Keys ending
+        /// in a dataset number are matched without it; the section tells the two dataset lists
+        /// and the two m/z tolerances apart. Cancel changes nothing.
+        /// </summary>
         private void openToolStripButton_Click(object sender, EventArgs e)
         {
             openFileDialog_Path.Filter = "pMatch file(*.pMatch)|*.pMatch";
-            openFileDialog_Path.ShowDialog();
+            if (openFileDialog_Path.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            listView_SpecPath.Items.Clear();
+            listView_ConsDataPath.Items.Clear();
+            listView_SearchData.Items.Clear();
+            bool search = false;
+            string format = "";
+            foreach (string fileLine in File.ReadAllLines(openFileDialog_Path.FileName))
+            {
+                int iEqual = fileLine.IndexOf('=');
+                if (iEqual < 0)
+                {
+                    search = search || fileLine == "[search]";
+                    continue;
+                }
+                string value = fileLine.Substring(iEqual + 1).Trim();
+                // The name is the text after the last backslash, as the Add buttons give it.
+                int iLast = value.LastIndexOf('\\');
+                string fileName = value.Substring(iLast + 1);
+                ComboBox formatBox = search ? comboBox_Search : comboBox_Spec;
+                switch (fileLine.Substring(0, iEqual).Trim().TrimEnd("0123456789".ToCharArray()))
+                {
+                    case "construction_mode":
+                        comboBox_Model.SelectedIndex = comboBox_Model.FindStringExact(value);
+                        break;
+                    case "speclist_format":
+                        comboBox_Format.SelectedIndex = comboBox_Format.FindStringExact(value);
+                        break;
+                    case "probability_threshold":
+                        textBox_Thre.Text = value;
+                        break;
+                    case "speclist_filename":
+                        listView_SpecPath.Items.Add(new ListViewItem(new string[] { fileName, comboBox_Format.Text, value }, 0));
+                        break;
+                    case "spec_format_":
+                        format = formatBox.Items[formatBox.FindStringExact(value)].ToString();
+                        break;
+                    case "dataset_pathname_":
+                        if (format == "DTA")
+                        {
+                            fileName = fileName + (search ? " (forder)" : "(forder)");
+                        }
+                        (search ? listView_SearchData : listView_ConsDataPath).Items.Add(new ListViewItem(new string[] { fileName, format, value }, 0));
+                        break;
+                    case "product_ion_mz_tolerance":
+                        (search ? numericUpDown_mzToler : numericUpDown_mz).Value = decimal.Parse(value);
+                        break;
+                    case "output_speclib_filename":
+                        textBox_LibPath.Text = value.Substring(0, iLast);
+                        textBox_LibName.Text = fileName;
+                        break;
+                    case "input_speclib_filename":
+                        textBox_SpecLibPath.Text = value;
+                        break;
+                    case "precursor_ion_mass_tolerance":
+                        numericUpDown_precur.Value = decimal.Parse(value);
+                        break;
+                    case "mass_shift_threshold":
+                        numericUpDown_Shift.Value = decimal.Parse(value);
+                        break;
+                    case "theta":
+                        numericUpDown_Theta.Value = decimal.Parse(value);
+                        break;
+                    case "output_result_filename":
+                        textBox_ResultPath.Text = value.Substring(0, iLast);
+                        textBox_ResultName.Text = fileName;
+                        break;
+                    default:
+                        break;
+                }
+            }
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
