@@ -22,7 +22,8 @@ namespace pMatch_1._4
             this.button_OK = new Button();
             this.label_Name.AutoSize = true;
             this.label_Name.Location = new System.Drawing.Point(20, 20);
-            this.label_Name.Text = typeof(frmAbout).Assembly.GetName().Name + " " + typeof(frmAbout).Assembly.GetName().Version;
+            System.Reflection.AssemblyName assemblyName = typeof(frmAbout).Assembly.GetName();
+            this.label_Name.Text = assemblyName.Name + " " + assemblyName.Version;
             this.button_OK.Location = new System.Drawing.Point(100, 60);
             this.button_OK.Text = "OK";
             this.button_OK.Click += new System.EventHandler(this.button_OK_Click);
