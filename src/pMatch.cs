@@ -114,7 +114,7 @@ namespace pMatch_1._4
 
         /// <summary>
         /// Runs on threadOne, not on the UI thread. Output lines reach the text box only through
-        /// SetText, which marshals the call.
+        /// SetText, and the status bar only through Invoke, both of which marshal the call.
         /// </summary>
         private void redirectCMD()
         {
@@ -153,15 +153,15 @@ namespace pMatch_1._4
                 // holding both "Making" and "Search" shows "Construction".
                 if (line.Contains("Making"))
                 {
-                    toolStripStatusLabel_Status.Text = "Construction";
+                    this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Construction"; });
                 }
                 else if (line.Contains("Search"))
                 {
-                    toolStripStatusLabel_Status.Text = "Searching";
+                    this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Searching"; });
                 }
                 else if (line.Contains("Complete"))
                 {
-                    toolStripStatusLabel_Status.Text = "Complete!";
+                    this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Complete!"; });
                 }
             }
             // Waits only after standard output has reached its end, so the process has already

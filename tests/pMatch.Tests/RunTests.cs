@@ -56,6 +56,9 @@ public class RunTests : IDisposable
     {
         var folder = Fill(form);
         var output = Get<RichTextBox>(form, "richTextBox_Execute");
+        // The status bar is a control of the form's thread: the engine's reader must not set it itself.
+        bool statusSetByAnotherThread = false;
+        Status.TextChanged += (s, e) => statusSetByAnotherThread |= form.InvokeRequired;
         string[] making = { "Making the spectral library " + folder + "\\Output.pmlib", "  dataset: " + folder + "/a.mgf", "  dataset: " + folder + "/b.mgf" };
         string[] searching = { "Search against the spectral library " + folder + "\\Output.pmlib", "  dataset: " + folder };
         var modes = new[]
@@ -81,6 +84,7 @@ public class RunTests : IDisposable
             Assert.Equal(new[] { "pMatch_Core: task " + Path.Combine(Application.StartupPath, "Task.param") }.Concat(lines).Append("Complete."),
                 output.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
             Assert.Equal(new[] { "Task.param has been Create!" }.Concat(steps).Append("Complete!"), statuses);
+            Assert.False(statusSetByAnotherThread);
         }
     }
 
