@@ -134,6 +134,8 @@ namespace pMatch_1._4
             process.StartInfo.RedirectStandardError = true;
             process.StartInfo.CreateNoWindow = true;
             process.Start();
+            // The error stream is read and dropped, so that the engine never blocks on a full pipe.
+            process.BeginErrorReadLine();
             processID = process.Id;
 
             // The engine's only input is the full path of the task file, given as one line on
