@@ -269,8 +269,9 @@ namespace pMatch_1._4
             FilePath = FilePath + SearchParam(runOptions);
 
             FileStream fs = new FileStream(Application.StartupPath + "\\Task.param", FileMode.Create, FileAccess.Write);//创建写入文件 
-            // With ASCII encoding, any non-ASCII character in a path or name is written as '?'.
-            StreamWriter sw = new StreamWriter(fs, Encoding.ASCII);
+            // UTF-8 keeps non-ASCII characters in a path or name; no byte order mark goes before
+            // the first line that the engine reads.
+            StreamWriter sw = new StreamWriter(fs, new UTF8Encoding(false));
             sw.WriteLine(FilePath); 
             sw.Close();
             fs.Close();
@@ -301,7 +302,7 @@ namespace pMatch_1._4
             {
                   path = saveFileDialog_pMatch.FileName.ToString();
                     FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write);//创建写入文件 
-                    StreamWriter sw = new StreamWriter(fs, Encoding.ASCII);
+                    StreamWriter sw = new StreamWriter(fs, new UTF8Encoding(false));
                     sw.WriteLine(FilePath);
                     sw.Close();
                     fs.Close();
