@@ -146,31 +146,38 @@ namespace pMatch_1._4
             StringBuilder sb = new StringBuilder();
             // Each pass reads one line, appends it to sb and shows it, the first line included.
             string line;
-            while (!(reader.EndOfStream))
+            // An abort from Stop still runs the finally block, which closes the process and the reader.
+            try
             {
-                line = reader.ReadLine();
-                sb.Append(line + "\r\n");
-                SetText(line + "\r\n");
-                // Status follows keywords in the engine output. The first match wins, so a line
-                // holding both "Making" and "Search" shows "Construction".
-                if (line.Contains("Making"))
+                while (!(reader.EndOfStream))
                 {
-                    this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Construction"; });
+                    line = reader.ReadLine();
+                    sb.Append(line + "\r\n");
+                    SetText(line + "\r\n");
+                    // Status follows keywords in the engine output. The first match wins, so a line
+                    // holding both "Making" and "Search" shows "Construction".
+                    if (line.Contains("Making"))
+                    {
+                        this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Construction"; });
+                    }
+                    else if (line.Contains("Search"))
+                    {
+                        this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Searching"; });
+                    }
+                    else if (line.Contains("Complete"))
+                    {
+                        this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Complete!"; });
+                    }
                 }
-                else if (line.Contains("Search"))
-                {
-                    this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Searching"; });
-                }
-                else if (line.Contains("Complete"))
-                {
-                    this.Invoke((MethodInvoker)delegate { toolStripStatusLabel_Status.Text = "Complete!"; });
-                }
+                // Waits only after standard output has reached its end, so the process has already
+                // stopped writing by this point.
+                process.WaitForExit();//等待程序执行完退出进程
             }
-            // Waits only after standard output has reached its end, so the process has already
-            // stopped writing by this point.
-            process.WaitForExit();//等待程序执行完退出进程
-            process.Close();
-            reader.Close();
+            finally
+            {
+                process.Close();
+                reader.Close();
+            }
  
         }
 
