@@ -11,16 +11,16 @@ namespace pMatch_1._4
         /// 根据进程ID关闭进程
         /// </summary>
         /// <param name="id">进程ID</param>
-        public void KillPrecessByID(Int32 id)
+        public void KillProcessByID(Int32 id)
         {
             // Scans every process and kills only the first with a matching ID, since IDs are
             // unique among running processes.
             Process[] get_all_process = Process.GetProcesses();
-            foreach (Process list in get_all_process)
+            foreach (Process process in get_all_process)
             {
-                if (id == list.Id)
+                if (id == process.Id)
                 {
-                    list.Kill();
+                    process.Kill();
                     break;
                 }
             }
@@ -30,16 +30,16 @@ namespace pMatch_1._4
         /// 根据进程名称关闭进程
         /// </summary>
         /// <param name="name">进程名称</param>
-        public void KillPrecessByName(string name)
+        public void KillProcessByName(string name)
         {
             Process[] get_all_process = Process.GetProcesses();
-            foreach (Process list in get_all_process)
+            foreach (Process process in get_all_process)
             {
-                if (name == list.ProcessName)
+                if (name == process.ProcessName)
                 {
                     // No break here: every process sharing the name is killed. The name is
                     // compared without the ".exe" extension, as ProcessName reports it.
-                    list.Kill();
+                    process.Kill();
                 }
             }
         }
@@ -52,10 +52,10 @@ namespace pMatch_1._4
         public bool ExistProcessName(string name)
         {
             Process[] get_all_process = Process.GetProcesses();
-            foreach (Process list in get_all_process)
+            foreach (Process process in get_all_process)
             {
                 // Exact, case-sensitive match against ProcessName.
-                if (name == list.ProcessName)
+                if (name == process.ProcessName)
                 {
                     return true;
                 }
@@ -71,9 +71,9 @@ namespace pMatch_1._4
         public bool ExistProcessID(Int32 id)
         {
             Process[] get_all_process = Process.GetProcesses();
-            foreach (Process list in get_all_process)
+            foreach (Process process in get_all_process)
             {
-                if (id == list.Id)
+                if (id == process.Id)
                 {
                     return true;
                 }
@@ -90,7 +90,7 @@ namespace pMatch_1._4
         public void SaveConstructionParamFile(string options, ref StringBuilder outputConsParam, string construction_mode, string speclist_format, string probability_threshold, ref string[] speclist_filepath, int specListCount, string product_ion_mz_tolerance, string output_speclib_filename, ref string[,] dataset, int datasetNumber)
         {            
             outputConsParam.AppendLine("[construction]");
-            if (options.ToString() == "Both" || options.ToString() == "Construction")
+            if (options == "Both" || options == "Construction")
             {
                 outputConsParam.AppendLine("construction=yes");
             }
@@ -135,7 +135,7 @@ namespace pMatch_1._4
             outputSearchParam.AppendLine("[search]");
             // Any options value other than "Both" or "Search" writes search=no, though the rest of
             // the section is still emitted.
-            if (options.ToString() == "Both" || options.ToString() == "Search")
+            if (options == "Both" || options == "Search")
             {
                 outputSearchParam.AppendLine("search=yes");
             }

@@ -523,7 +523,7 @@ namespace pMatch_1._4
                 DialogResult useResult = MessageBox.Show("pMatch has not finished the task, close anyway?", "Wanning", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (useResult == DialogResult.Yes)
                 {
-                    basisClass.KillPrecessByName("pMatch_Core");
+                    basisClass.KillProcessByName("pMatch_Core");
                     e.Cancel = false;
                 }
                 else 
@@ -544,7 +544,7 @@ namespace pMatch_1._4
         /// </summary>
         private void toolStripButton_Stop_Click(object sender, EventArgs e)
         {
-            basisClass.KillPrecessByID(processID);
+            basisClass.KillProcessByID(processID);
             // Selects from the end of the text so that the red color applies only to the two stop
             // messages appended below.
             richTextBox_Execute.Select(richTextBox_Execute.Text.Length, 100);
