@@ -100,8 +100,8 @@ namespace pMatch_1._4
                 richTextBox_Execute.Text = "";
                 // The engine is run and read on a separate thread so that the blocking ReadLine
                 // calls do not freeze the form.
-                threadOne = new System.Threading.Thread(redirectCMD);
-                threadOne.Start();
+                engineThread = new System.Threading.Thread(redirectCMD);
+                engineThread.Start();
                 toolStripButton_Stop.Enabled = true;
             }
             else
@@ -110,10 +110,10 @@ namespace pMatch_1._4
             }
         }
 
-        System.Threading.Thread threadOne;
+        System.Threading.Thread engineThread;
 
         /// <summary>
-        /// Runs on threadOne, not on the UI thread. Output lines reach the text box only through
+        /// Runs on engineThread, not on the UI thread. Output lines reach the text box only through
         /// SetText, and the status bar only through Invoke, both of which marshal the call.
         /// </summary>
         private void redirectCMD()
@@ -269,17 +269,17 @@ namespace pMatch_1._4
         /// </summary>
         private bool saveParamFiles()
         {
-            string FilePath = "";
+            string paramText = "";
 
-            FilePath = FilePath + ConstrctionParam(runOptions);
+            paramText = paramText + ConstructionParam(runOptions);
 
-            FilePath = FilePath + SearchParam(runOptions);
+            paramText = paramText + SearchParam(runOptions);
 
             FileStream fs = new FileStream(Application.StartupPath + "\\Task.param", FileMode.Create, FileAccess.Write);//创建写入文件 
             // UTF-8 keeps non-ASCII characters in a path or name; no byte order mark goes before
             // the first line that the engine reads.
             StreamWriter sw = new StreamWriter(fs, new UTF8Encoding(false));
-            sw.WriteLine(FilePath); 
+            sw.WriteLine(paramText); 
             sw.Close();
             fs.Close();
 
@@ -293,11 +293,11 @@ namespace pMatch_1._4
         /// </summary>
         private void saveToolStripButton_Click(object sender, EventArgs e)
         {
-            string FilePath = "";
+            string paramText = "";
 
-                FilePath = FilePath + ConstrctionParam(RunOptions.Both);
+                paramText = paramText + ConstructionParam(RunOptions.Both);
 
-                FilePath = FilePath + SearchParam(RunOptions.Both);
+                paramText = paramText + SearchParam(RunOptions.Both);
             String path = "";
             saveFileDialog_pMatch.Filter = "pMatch file(*.pMatch)|*.pMatch|All files(*.*)|*.*";
             saveFileDialog_pMatch.RestoreDirectory=true;
@@ -310,7 +310,7 @@ namespace pMatch_1._4
                   path = saveFileDialog_pMatch.FileName.ToString();
                     FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write);//创建写入文件 
                     StreamWriter sw = new StreamWriter(fs, new UTF8Encoding(false));
-                    sw.WriteLine(FilePath);
+                    sw.WriteLine(paramText);
                     sw.Close();
                     fs.Close();
 
@@ -332,11 +332,11 @@ namespace pMatch_1._4
                     // Substring(8, 4) gives "run1". With no backslash, iLast is -1 and the whole
                     // string is kept.
                     int iLast = folderPath.LastIndexOf('\\');
-                    string forderName = folderPath.Substring(iLast + 1, folderPath.Length - iLast - 1);
+                    string folderName = folderPath.Substring(iLast + 1, folderPath.Length - iLast - 1);
 
                     // A DTA entry is a whole folder. Column 2 holds its full path, and that column
                     // is the one read when writing the parameters.
-                    ListViewItem item1 = new ListViewItem(forderName + "(forder)", 0);
+                    ListViewItem item1 = new ListViewItem(folderName + "(forder)", 0);
                     item1.SubItems.Add("DTA");
                     item1.SubItems.Add(folderPath);
                     listView_ConsDataPath.Items.Add(item1);
@@ -467,9 +467,9 @@ namespace pMatch_1._4
                 if (folderPath != null)
                 {
                     int iLast = folderPath.LastIndexOf('\\');
-                    string forderName = folderPath.Substring(iLast + 1, folderPath.Length - iLast - 1);
+                    string folderName = folderPath.Substring(iLast + 1, folderPath.Length - iLast - 1);
 
-                    ListViewItem item1 = new ListViewItem(forderName + " (forder)", 0);
+                    ListViewItem item1 = new ListViewItem(folderName + " (forder)", 0);
                     item1.SubItems.Add("DTA");
                     item1.SubItems.Add(folderPath);
                     listView_SearchData.Items.Add(item1);
@@ -550,7 +550,7 @@ namespace pMatch_1._4
             richTextBox_Execute.Select(richTextBox_Execute.Text.Length, 100);
             richTextBox_Execute.SelectionColor = System.Drawing.Color.Red;
             richTextBox_Execute.AppendText("\n>> The \"pMatch\" process was stopped.");
-            this.threadOne.Abort();
+            this.engineThread.Abort();
             richTextBox_Execute.AppendText("\n>> The running thread was aborted.");
             richTextBox_Execute.SelectionColor = System.Drawing.Color.Black;
             toolStripButton_Stop.Enabled = false;
@@ -560,33 +560,33 @@ namespace pMatch_1._4
         /// Builds the Construction text for the given mode. Format names are lowercased. Column 0
         /// of each row is left empty, column 1 holds the format and column 2 holds the path.
         /// </summary>
-        private string ConstrctionParam(RunOptions option)
+        private string ConstructionParam(RunOptions option)
         {
-            StringBuilder FilePath = new StringBuilder();
+            StringBuilder paramText = new StringBuilder();
 
-            int speCount = listView_SpecPath.Items.Count;
-            string[] speFilePath = new string[speCount];
-            for (int i = 0; i < speCount; i++)
+            int specListCount = listView_SpecPath.Items.Count;
+            string[] specListPaths = new string[specListCount];
+            for (int i = 0; i < specListCount; i++)
             {
-                speFilePath[i] = listView_SpecPath.Items[i].SubItems[2].Text;
+                specListPaths[i] = listView_SpecPath.Items[i].SubItems[2].Text;
 
             }
 
-            int spcCount = listView_ConsDataPath.Items.Count;
+            int datasetNumber = listView_ConsDataPath.Items.Count;
             // Each row holds three strings: an empty slot, the lowercased format, and the full
             // path from column 2 of the list.
-            string[,] spcFilePathF = new string[spcCount, 3];
-            for (int i = 0; i < spcCount; i++)
+            string[,] dataset = new string[datasetNumber, 3];
+            for (int i = 0; i < datasetNumber; i++)
             {
-                spcFilePathF[i, 0] = "";
-                spcFilePathF[i, 1] = listView_ConsDataPath.Items[i].SubItems[1].Text.ToLower();
-                spcFilePathF[i, 2] = listView_ConsDataPath.Items[i].SubItems[2].Text;
+                dataset[i, 0] = "";
+                dataset[i, 1] = listView_ConsDataPath.Items[i].SubItems[1].Text.ToLower();
+                dataset[i, 2] = listView_ConsDataPath.Items[i].SubItems[2].Text;
             }
 
-            basisClass.SaveConstructionParamFile(option.ToString(), ref FilePath, comboBox_Model.Text.ToLower(), comboBox_Format.Text.ToLower(), textBox_Thre.Text, ref speFilePath, speCount, numericUpDown_mz.Value.ToString(),
-                textBox_LibPath.Text + "\\" + textBox_LibName.Text, ref spcFilePathF, spcCount);
+            basisClass.SaveConstructionParamFile(option.ToString(), ref paramText, comboBox_Model.Text.ToLower(), comboBox_Format.Text.ToLower(), textBox_Thre.Text, ref specListPaths, specListCount, numericUpDown_mz.Value.ToString(),
+                textBox_LibPath.Text + "\\" + textBox_LibName.Text, ref dataset, datasetNumber);
 
-            return FilePath.ToString();
+            return paramText.ToString();
         }
 
         /// <summary>
@@ -595,21 +595,21 @@ namespace pMatch_1._4
         /// </summary>
         private string SearchParam(RunOptions option)
         {
-            StringBuilder FilePath = new StringBuilder();
+            StringBuilder paramText = new StringBuilder();
 
-            int spcCount = listView_SearchData.Items.Count;
-            string[,] spcFilePathF = new string[spcCount, 3];
-            for (int i = 0; i < spcCount; i++)
+            int datasetNumber = listView_SearchData.Items.Count;
+            string[,] dataset = new string[datasetNumber, 3];
+            for (int i = 0; i < datasetNumber; i++)
             {
-                spcFilePathF[i, 0] = "";
-                spcFilePathF[i, 1] = listView_SearchData.Items[i].SubItems[1].Text.ToLower();
-                spcFilePathF[i, 2] = listView_SearchData.Items[i].SubItems[2].Text;
+                dataset[i, 0] = "";
+                dataset[i, 1] = listView_SearchData.Items[i].SubItems[1].Text.ToLower();
+                dataset[i, 2] = listView_SearchData.Items[i].SubItems[2].Text;
             }
 
-            basisClass.SaveSearchParamFile(option.ToString(), ref FilePath, textBox_SpecLibPath.Text, numericUpDown_precur.Value.ToString(), numericUpDown_Shift.Value.ToString(), numericUpDown_mzToler.Value.ToString(), numericUpDown_Theta.Value.ToString(),
-                            textBox_ResultPath.Text + "\\" + textBox_ResultName.Text, ref spcFilePathF, spcCount);
+            basisClass.SaveSearchParamFile(option.ToString(), ref paramText, textBox_SpecLibPath.Text, numericUpDown_precur.Value.ToString(), numericUpDown_Shift.Value.ToString(), numericUpDown_mzToler.Value.ToString(), numericUpDown_Theta.Value.ToString(),
+                            textBox_ResultPath.Text + "\\" + textBox_ResultName.Text, ref dataset, datasetNumber);
 
-            return FilePath.ToString();
+            return paramText.ToString();
         }
 
         /// <summary>
