@@ -1,8 +1,8 @@
 namespace pMatch_1._4
 {
     /// <summary>
-    /// Which sections a run executes. Both is the zero value, which incompleteWarning treats as
-    /// both sections; ToString gives the names that Basis compares.
+    /// Which sections a run executes. Both comes first, so it is the default; ToString gives the
+    /// names that Basis compares.
     /// </summary>
     public enum RunOptions
     {

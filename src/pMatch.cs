@@ -15,7 +15,7 @@ namespace pMatch_1._4
         private int processID = -1;
         
         /// <summary>
-        /// Set only by the Run handler. Its zero value makes incompleteWarning check both the
+        /// Set only by the Run handler. Its default, Both, makes incompleteWarning check both the
         /// Construction and Search sections.
         /// </summary>
         private RunOptions runOptions;
@@ -143,8 +143,7 @@ namespace pMatch_1._4
             process.StandardInput.WriteLine(Application.StartupPath + "\\Task.param");
 
             StreamReader reader = process.StandardOutput;//截取输出流
-            StringBuilder sb = new StringBuilder();
-            // Each pass reads one line, appends it to sb and shows it, the first line included.
+            // Each pass reads one line and shows it, the first line included.
             string line;
             // An abort from Stop still runs the finally block, which closes the process and the reader.
             try
@@ -152,7 +151,6 @@ namespace pMatch_1._4
                 while (!(reader.EndOfStream))
                 {
                     line = reader.ReadLine();
-                    sb.Append(line + "\r\n");
                     SetText(line + "\r\n");
                     // Status follows keywords in the engine output. The first match wins, so a line
                     // holding both "Making" and "Search" shows "Construction".
@@ -235,7 +233,7 @@ namespace pMatch_1._4
 
                 for (int i = 0; i < openFileDialog_Path.FileNames.Length; i++)
                 {
-                    strFilePath[i] = openFileDialog_Path.FileNames.GetValue(i).ToString();
+                    strFilePath[i] = openFileDialog_Path.FileNames[i];
                 }
 
                 return strFilePath;
@@ -255,7 +253,7 @@ namespace pMatch_1._4
             folderBrowserDialog_Path.Description = "Please Select a Folder\r\nPowered by pMatch Studio";
             if (folderBrowserDialog_Path.ShowDialog() == DialogResult.OK)
             {
-                return folderBrowserDialog_Path.SelectedPath.ToString();
+                return folderBrowserDialog_Path.SelectedPath;
             }
             else
             {
@@ -269,11 +267,7 @@ namespace pMatch_1._4
         /// </summary>
         private bool saveParamFiles()
         {
-            string paramText = "";
-
-            paramText = paramText + ConstructionParam(runOptions);
-
-            paramText = paramText + SearchParam(runOptions);
+            string paramText = ConstructionParam(runOptions) + SearchParam(runOptions);
 
             FileStream fs = new FileStream(Application.StartupPath + "\\Task.param", FileMode.Create, FileAccess.Write);//创建写入文件 
             // UTF-8 keeps non-ASCII characters in a path or name; no byte order mark goes before
@@ -293,11 +287,7 @@ namespace pMatch_1._4
         /// </summary>
         private void saveToolStripButton_Click(object sender, EventArgs e)
         {
-            string paramText = "";
-
-                paramText = paramText + ConstructionParam(RunOptions.Both);
-
-                paramText = paramText + SearchParam(RunOptions.Both);
+            string paramText = ConstructionParam(RunOptions.Both) + SearchParam(RunOptions.Both);
             String path = "";
             saveFileDialog_pMatch.Filter = "pMatch file(*.pMatch)|*.pMatch|All files(*.*)|*.*";
             saveFileDialog_pMatch.RestoreDirectory=true;
@@ -307,7 +297,7 @@ namespace pMatch_1._4
             //上面datetimenow或表示系统默认的格式化格式 HH表示24小时格式 hh表示12小时格式
             if (saveFileDialog_pMatch.ShowDialog() == DialogResult.OK)
             {
-                  path = saveFileDialog_pMatch.FileName.ToString();
+                  path = saveFileDialog_pMatch.FileName;
                     FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write);//创建写入文件 
                     StreamWriter sw = new StreamWriter(fs, new UTF8Encoding(false));
                     sw.WriteLine(paramText);
@@ -756,11 +746,9 @@ namespace pMatch_1._4
         private string incompleteWarning(RunOptions option)
         {
             int num = 1;
-            string tip = "";
             StringBuilder Item = new StringBuilder();
 
-            // Zero as an integer value selects both sections, like the "Run both" choice.
-            if (option == RunOptions.Construction || (int)option == 0)
+            if (option == RunOptions.Construction || option == RunOptions.Both)
             {
                 Item.AppendLine("[Construction]");
                 if (comboBox_Format.Text == "pepXML" && textBox_Thre.Text == "")
@@ -790,7 +778,7 @@ namespace pMatch_1._4
                 }
 
             }
-            if (option == RunOptions.Search || (int)option == 0)
+            if (option == RunOptions.Search || option == RunOptions.Both)
             {
                 Item.AppendLine("[Search]");
                 if (textBox_SpecLibPath.Text == "")
@@ -819,8 +807,7 @@ namespace pMatch_1._4
             // missing item raises num above 1.
             if (num > 1)
             {
-                tip = "Please fill the following blanks:\n\n";
-                return tip + Item.ToString();
+                return "Please fill the following blanks:\n\n" + Item.ToString();
             }
             else
             {
