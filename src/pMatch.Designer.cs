@@ -21,7 +21,7 @@ namespace pMatch_1._4
             this.label_Model = new System.Windows.Forms.Label();
             this.button_LibPath = new System.Windows.Forms.Button();
             this.textBox_LibPath = new System.Windows.Forms.TextBox();
-            this.label_LibPath = new System.Windows.Forms.Label();
+            this.label_LibName = new System.Windows.Forms.Label();
             this.numericUpDown_mz = new System.Windows.Forms.NumericUpDown();
             this.label_tolerance = new System.Windows.Forms.Label();
             this.label_SpecPath = new System.Windows.Forms.Label();
@@ -52,9 +52,9 @@ namespace pMatch_1._4
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.customizeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.constructionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.searchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.optionsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.runToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bothToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.constructionOnlyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -194,14 +194,14 @@ namespace pMatch_1._4
             this.textBox_LibPath.Size = new System.Drawing.Size(236, 21);
             this.textBox_LibPath.TabIndex = 18;
             // 
-            // label_LibPath
+            // label_LibName
             // 
-            this.label_LibPath.AutoSize = true;
-            this.label_LibPath.Location = new System.Drawing.Point(6, 30);
-            this.label_LibPath.Name = "label_LibPath";
-            this.label_LibPath.Size = new System.Drawing.Size(84, 18);
-            this.label_LibPath.TabIndex = 17;
-            this.label_LibPath.Text = "Library Name:";
+            this.label_LibName.AutoSize = true;
+            this.label_LibName.Location = new System.Drawing.Point(6, 30);
+            this.label_LibName.Name = "label_LibName";
+            this.label_LibName.Size = new System.Drawing.Size(84, 18);
+            this.label_LibName.TabIndex = 17;
+            this.label_LibName.Text = "Library Name:";
             // 
             // numericUpDown_mz
             // 
@@ -251,7 +251,7 @@ namespace pMatch_1._4
             this.comboBox_Format.Name = "comboBox_Format";
             this.comboBox_Format.Size = new System.Drawing.Size(102, 26);
             this.comboBox_Format.TabIndex = 3;
-            this.comboBox_Format.SelectedIndexChanged += new System.EventHandler(this.comboBox_Format_TextChanged);
+            this.comboBox_Format.SelectedIndexChanged += new System.EventHandler(this.comboBox_Format_SelectedIndexChanged);
             // 
             // label_Format
             // 
@@ -533,33 +533,33 @@ namespace pMatch_1._4
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.customizeToolStripMenuItem,
-            this.optionsToolStripMenuItem,
-            this.optionsToolStripMenuItem1});
+            this.constructionToolStripMenuItem,
+            this.searchToolStripMenuItem,
+            this.optionsToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Size = new System.Drawing.Size(72, 20);
             this.toolsToolStripMenuItem.Text = "&Configure";
             // 
-            // customizeToolStripMenuItem
+            // constructionToolStripMenuItem
             // 
-            this.customizeToolStripMenuItem.Name = "customizeToolStripMenuItem";
-            this.customizeToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
-            this.customizeToolStripMenuItem.Text = "&Construction";
-            this.customizeToolStripMenuItem.Click += new System.EventHandler(this.customizeToolStripMenuItem_Click);
+            this.constructionToolStripMenuItem.Name = "constructionToolStripMenuItem";
+            this.constructionToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.constructionToolStripMenuItem.Text = "&Construction";
+            this.constructionToolStripMenuItem.Click += new System.EventHandler(this.constructionToolStripMenuItem_Click);
+            // 
+            // searchToolStripMenuItem
+            // 
+            this.searchToolStripMenuItem.Name = "searchToolStripMenuItem";
+            this.searchToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.searchToolStripMenuItem.Text = "&Search";
+            this.searchToolStripMenuItem.Click += new System.EventHandler(this.searchToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem
             // 
             this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
             this.optionsToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
-            this.optionsToolStripMenuItem.Text = "&Search";
+            this.optionsToolStripMenuItem.Text = "&Options";
             this.optionsToolStripMenuItem.Click += new System.EventHandler(this.optionsToolStripMenuItem_Click);
-            // 
-            // optionsToolStripMenuItem1
-            // 
-            this.optionsToolStripMenuItem1.Name = "optionsToolStripMenuItem1";
-            this.optionsToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
-            this.optionsToolStripMenuItem1.Text = "&Options";
-            this.optionsToolStripMenuItem1.Click += new System.EventHandler(this.optionsToolStripMenuItem1_Click);
             // 
             // runToolStripMenuItem
             // 
@@ -868,7 +868,7 @@ namespace pMatch_1._4
             this.groupBox2.Controls.Add(this.label8);
             this.groupBox2.Controls.Add(this.button_LibPath);
             this.groupBox2.Controls.Add(this.textBox_LibPath);
-            this.groupBox2.Controls.Add(this.label_LibPath);
+            this.groupBox2.Controls.Add(this.label_LibName);
             this.groupBox2.Location = new System.Drawing.Point(464, 410);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(451, 104);
@@ -1241,8 +1241,8 @@ namespace pMatch_1._4
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem customizeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem constructionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem searchToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contentsToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
@@ -1268,7 +1268,7 @@ namespace pMatch_1._4
         private System.Windows.Forms.Label label_tolerance;
         private System.Windows.Forms.Button button_LibPath;
         private System.Windows.Forms.TextBox textBox_LibPath;
-        private System.Windows.Forms.Label label_LibPath;
+        private System.Windows.Forms.Label label_LibName;
         private System.Windows.Forms.NumericUpDown numericUpDown_Theta;
         private System.Windows.Forms.Label label_Theta;
         private System.Windows.Forms.NumericUpDown numericUpDown_Shift;
@@ -1333,6 +1333,6 @@ namespace pMatch_1._4
         private System.Windows.Forms.ToolStripMenuItem constructionOnlyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem searchOnlyToolStripMenuItem;
         private System.Windows.Forms.SaveFileDialog saveFileDialog_pMatch;
-        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
     }
 }

@@ -412,7 +412,7 @@ namespace pMatch_1._4
         /// A probability threshold applies only to pepXML input, with a default of 0.95. For other
         /// formats it is cleared, and incompleteWarning checks it only for pepXML.
         /// </summary>
-        private void comboBox_Format_TextChanged(object sender, EventArgs e)
+        private void comboBox_Format_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_Format.Text == "pepXML")
                 {
@@ -723,17 +723,17 @@ namespace pMatch_1._4
             toolStripButton_Run_Click(sender, e);
         }
 
-        private void customizeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void constructionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tabControl_Param.SelectedTab = tabPage_Construction;
         }
 
-        private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void searchToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tabControl_Param.SelectedTab = tabPage_Search;
         }
 
-        private void optionsToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
         }

@@ -33,9 +33,9 @@ public class StartTests
     {
         var form = Open();
         var tabs = Get<TabControl>(form, "tabControl_Param");
-        Click(form, "optionsToolStripMenuItem_Click");
+        Click(form, "searchToolStripMenuItem_Click");
         Assert.Same(Get<TabPage>(form, "tabPage_Search"), tabs.SelectedTab);
-        Click(form, "customizeToolStripMenuItem_Click");
+        Click(form, "constructionToolStripMenuItem_Click");
         Assert.Same(Get<TabPage>(form, "tabPage_Construction"), tabs.SelectedTab);
         form.Close();
     }
