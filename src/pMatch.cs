@@ -203,9 +203,9 @@ namespace pMatch_1._4
         /// paths. It returns null when the user cancels. Multiselect is on, so it can return
         /// several paths. An unknown format keeps the last filter used.
         /// </summary>
-        private string[] getFilePath(string str)
+        private string[] getFilePath(string format)
         {  
-            switch (str)
+            switch (format)
             {
                 case "DTAS":
                     openFileDialog_Path.Filter = "DTAS file(*.dtas)|*.dtas";
